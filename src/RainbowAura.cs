@@ -12,7 +12,7 @@ using RWCustom;
 using System.Runtime.CompilerServices;
 namespace MothWorld
 {
-    [BepInPlugin("example_author.moth_world", "Moth World", "1.0.0")]
+    [BepInPlugin(PLUGIN_GUID, PLUGIN_NAME, PLUGIN_VERSION)]
     public class RainbowAura : BaseUnityPlugin
     {
         public const string PLUGIN_GUID = "example_author.moth_world";
